@@ -1,0 +1,6 @@
+namespace Discovery.Dto.Contacts
+{
+    public class DiscoveryContactDto
+    {
+    }
+}

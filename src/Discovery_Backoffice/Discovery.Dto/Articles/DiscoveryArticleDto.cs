@@ -1,0 +1,4 @@
+namespace Discovery.Dto.Articles;
+
+public class DiscoveryArticleDto {
+}

@@ -1,0 +1,5 @@
+namespace Discovery.Dto.Enumerations;
+
+public enum Profile {
+	Discovery_Administrator
+}

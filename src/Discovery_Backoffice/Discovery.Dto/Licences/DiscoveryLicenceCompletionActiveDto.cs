@@ -1,0 +1,4 @@
+namespace Discovery.Dto.Licences;
+
+public class DiscoveryLicenceCompletionActiveDto {
+}
