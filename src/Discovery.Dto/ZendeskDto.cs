@@ -15,8 +15,8 @@ public class ZendeskTicketResponse
     public string? Description { get; set; }
 
     [JsonPropertyName("created_at")]
-    public DateTime CreatedAt { get; }
+    public DateTime CreatedAt { get; set; }
 
     [JsonPropertyName("updated_at")]
-    public DateTime UpdatedAt { get; }
+    public DateTime UpdatedAt { get; set; }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Text.Json;
 using Discovery.Dto.Zendesk;
 using Xunit;
@@ -31,6 +32,20 @@ namespace Discovery.Dto.Tests
         public void NewTicketIsChecked(string json, string invalidMember)
         {
             Dto.AssertCheck(typeof(CreateZendeskTicketDto), json, invalidMember);
+        }
+
+        [Fact]
+        public void TicketAnswerIsReadWithItsDates()
+        {
+            var answer = Dto.Read<ZendeskTicketResponse>("""
+                {"id":35436,"url":"u","description":"d","created_at":"2026-12-01T10:00:00Z","updated_at":"2026-12-02T10:00:00Z"}
+                """);
+
+            Assert.Equal(35436, answer.Id);
+            Assert.Equal("u", answer.Url);
+            Assert.Equal("d", answer.Description);
+            Assert.Equal(new DateTime(2026, 12, 1, 10, 0, 0, DateTimeKind.Utc), answer.CreatedAt);
+            Assert.Equal(new DateTime(2026, 12, 2, 10, 0, 0, DateTimeKind.Utc), answer.UpdatedAt);
         }
     }
 }
