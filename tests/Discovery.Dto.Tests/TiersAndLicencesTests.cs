@@ -64,5 +64,13 @@ namespace Discovery.Dto.Tests
         {
             Dto.AssertCheck(typeof(DiscoveryLicenceServiceDto), json, invalidMember);
         }
+
+        [Theory]
+        [InlineData("""{"PcfCode":"PCF1","LicNumero":123,"LicUse":"O","servSaasUsers":9}""", null)]
+        [InlineData("""{"PcfCode":"PCF1","LicNumero":123,"LicUse":"O","servSaasUsers":10}""", "ServSaasUsers")]
+        public void PrivivanLicenceNumbersAreChecked(string json, string invalidMember)
+        {
+            Dto.AssertCheck(typeof(DiscoveryPrivivanLicencesDto), json, invalidMember);
+        }
     }
 }

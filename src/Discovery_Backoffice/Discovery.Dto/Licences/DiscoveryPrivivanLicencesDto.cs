@@ -17,7 +17,7 @@ public class DiscoveryPrivivanLicencesDto {
 	[JsonPropertyName("PcfRvd")]
 	public string PcfRvd { get; set; }
 
-	[StringLength(40)]
+	[Range(int.MinValue, int.MaxValue)]
 	[JsonPropertyName("LicNumero")]
 	public int LicNumero { get; set; }
 
@@ -33,7 +33,7 @@ public class DiscoveryPrivivanLicencesDto {
 	[JsonPropertyName("LicUse")]
 	public string LicUse { get; set; }
 
-	[StringLength(1)]
+	[Range(0, 9)]
 	[JsonPropertyName("servSaasUsers")]
 	public int ServSaasUsers { get; set; }
 }
