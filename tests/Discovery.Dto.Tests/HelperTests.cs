@@ -34,6 +34,17 @@ namespace Discovery.Dto.Tests
             Assert.Equal(expected, ProfileHelper.GetBestFitRoleFromClaims(roleClaims));
         }
 
+        [Theory]
+        [InlineData("Discovery_Administrator", "Discovery_Administrator")]
+        [InlineData("Comptables", "Utilisateurs")]
+        [InlineData("0", "1")]
+        [InlineData(null, " ")]
+        public void ProfileComparerHoldsEqualRolesEqual(string x, string y)
+        {
+            Assert.Equal(0, new ProfileComparer().Compare(x, y));
+            Assert.Equal(0, new ProfileComparer().Compare(y, x));
+        }
+
         [Fact]
         public void DiscoveryProfilesAreFiltered()
         {

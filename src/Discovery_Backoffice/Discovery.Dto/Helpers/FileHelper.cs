@@ -15,8 +15,7 @@ public static class FileHelper {
 		}
 
 		return SHA256
-			.Create()
-			.ComputeHash(fileContent)
+			.HashData(fileContent)
 			.HexDigest();
 	}
 }

@@ -10,7 +10,7 @@ public class ProfileComparer : IComparer<string> {
 	public int Compare(string x, string y) {
 
 		if (string.IsNullOrWhiteSpace(x)) {
-			return 1;
+			return string.IsNullOrWhiteSpace(y) ? 0 : 1;
 		}
 
 		if (string.IsNullOrWhiteSpace(y)) {
@@ -18,14 +18,15 @@ public class ProfileComparer : IComparer<string> {
 		}
 
 		if (!ProfileHelper.IsRightProfile(x)) {
-			return 1;
+			return ProfileHelper.IsRightProfile(y) ? 1 : 0;
 		}
 
 		if (!ProfileHelper.IsRightProfile(y)) {
 			return ProfileHelper.IsRightProfile(x) ? -1 : 1;
 		}
 
-		return x == Profile.Discovery_Administrator.ToString() ? -1 : 1;
+		var admin = Profile.Discovery_Administrator.ToString();
+		return x == admin ? (y == admin ? 0 : -1) : (y == admin ? 1 : 0);
 	}
 
 	#endregion // Public methods
